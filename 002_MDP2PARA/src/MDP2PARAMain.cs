@@ -99,7 +99,7 @@ namespace MDP2PARA
 
 				// The license is checked before any dialog is built. If it fails, Main returns
 				// without showing the window.
-				mdpMain.TranslatorLicense = new MDP2PARALicense();
+				mdpMain.TranslatorLicense = new PARA2MDP.PARA2MDPLicense();
 				if(mdpMain.CheckLicense())
                 {
 					// Instantiate and parametrize the option dialog
