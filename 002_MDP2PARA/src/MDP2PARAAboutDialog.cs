@@ -21,7 +21,7 @@ namespace MDP2PARA
 			//
 			InitializeComponent();
 
-			this.labelProduct.Text = "MDP to Parasolid Translator\nVersion " + Application.ProductVersion;
+			this.labelProduct.Text = "MDP to Parasolid Translator\nVersion " + typeof(MDP2PARAAboutDialog).Assembly.GetName().Version;
 		}
 
 		#region Windows Form Designer generated code

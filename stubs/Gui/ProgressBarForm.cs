@@ -37,8 +37,8 @@ namespace Gui
 		/// </summary>
 		public void ShowProgress(int counter, int total, string fileName)
 		{
-			this.labelCounter.Text = counter + "/" + total;
 			this.textBoxFileName.Text = fileName;
+			this.labelCounter.Text = counter + "/" + total;
 			this.progressBar.Maximum = total;
 			this.progressBar.Value = counter;
 			this.Refresh();
