@@ -28,7 +28,6 @@ namespace Gui
 			this.labelCounter.TextAlign = ContentAlignment.MiddleRight;
 			this.Controls.AddRange(new Control[] { this.labelFileType, this.textBoxFileName, this.progressBar, this.labelCounter });
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
-			this.ControlBox = false;
 			this.ShowInTaskbar = false;
 		}
 
