@@ -24,6 +24,7 @@ namespace PARA2MDP
 
 			PARA2MDPOptionDialog dialog = new PARA2MDPOptionDialog();
 			dialog.DefaultPrm = first;
+			dialog.HelpFileName = "mdp2para.htm";
 			dialog.PresetDialog = new Gui.PresetDialog();
 			dialog.PresetOptionsList = new ArrayList();
 			dialog.SetOptionsValues(new Gui.Translator.Parameter[] { first, second });

@@ -40,7 +40,7 @@ namespace Gui
 			this.labelCounter.Text = counter + "/" + total;
 			this.progressBar.Maximum = total;
 			this.progressBar.Value = counter;
-			this.Refresh();
+			Application.DoEvents();
 		}
 	}
 }
