@@ -229,72 +229,77 @@ namespace MDP2PARA
 
 			// CreateText replaces any existing file of that name.
 			StreamWriter output = File.CreateText(batchFileName);
-			output.WriteLine("conv_type:");
-			output.WriteLine("type_name = \"mdp2para\";");
-			output.WriteLine("std_param:");
+			try
+			{
+				output.WriteLine("conv_type:");
+				output.WriteLine("type_name = \"mdp2para\";");
+				output.WriteLine("std_param:");
 
-			//Add standard configuration
-			if (TranslatorCnf.LogFile)
-				output.WriteLine("logfile = 1;");
-			else
-				output.WriteLine("logfile = 2;");
+				//Add standard configuration
+				if (TranslatorCnf.LogFile)
+					output.WriteLine("logfile = 1;");
+				else
+					output.WriteLine("logfile = 2;");
 
-			if (TranslatorCnf.Message)
-				output.WriteLine("message = 1;");
-			else
-				output.WriteLine("message = 2;");
+				if (TranslatorCnf.Message)
+					output.WriteLine("message = 1;");
+				else
+					output.WriteLine("message = 2;");
 
-			if (TranslatorCnf.SimpleWin)
-				output.WriteLine("simple_win = 1;");
-			else
-				output.WriteLine("simple_win = 2;");
+				if (TranslatorCnf.SimpleWin)
+					output.WriteLine("simple_win = 1;");
+				else
+					output.WriteLine("simple_win = 2;");
 
-			// Add Parasolid version
-			output.WriteLine("parasolid_ver = " + (((Gui.Translator.FromMdp.FromMdpConfig)item.FileNode.CnfData).Version + 1).ToString() + ";");
+				// Add Parasolid version
+				output.WriteLine("parasolid_ver = " + (((Gui.Translator.FromMdp.FromMdpConfig)item.FileNode.CnfData).Version + 1).ToString() + ";");
 
-			// Add the options
-			string optionValue = (string)item.FileNode.PrmData.Parameters["Regenerate2DTrimcurve"];
-			// Only the exact strings "True" and "False" write a line. Any other value writes no
-			// line for this option.
-			if (optionValue == "True")
-                output.WriteLine("regen_2D = 1;");
-			else if (optionValue == "False")
-				output.WriteLine("regen_2D = 2;");
+				// Add the options
+				string optionValue = (string)item.FileNode.PrmData.Parameters["Regenerate2DTrimcurve"];
+				// Only the exact strings "True" and "False" write a line. Any other value writes no
+				// line for this option.
+				if (optionValue == "True")
+	                output.WriteLine("regen_2D = 1;");
+				else if (optionValue == "False")
+					output.WriteLine("regen_2D = 2;");
 			
-			optionValue = (string)item.FileNode.PrmData.Parameters["PartialColorConversion"];
-			if (optionValue == "True")
-				output.WriteLine("partial_color = 1;");
-			else if (optionValue == "False")
-				output.WriteLine("partial_color = 2;");
+				optionValue = (string)item.FileNode.PrmData.Parameters["PartialColorConversion"];
+				if (optionValue == "True")
+					output.WriteLine("partial_color = 1;");
+				else if (optionValue == "False")
+					output.WriteLine("partial_color = 2;");
 
-			optionValue = (string)item.FileNode.PrmData.Parameters["FaceExtraction"];
-			if (optionValue == "True")
-				output.WriteLine("freefaces_forced = 1;");
-			else if(optionValue == "False")
-				output.WriteLine("freefaces_forced = 2;");
+				optionValue = (string)item.FileNode.PrmData.Parameters["FaceExtraction"];
+				if (optionValue == "True")
+					output.WriteLine("freefaces_forced = 1;");
+				else if(optionValue == "False")
+					output.WriteLine("freefaces_forced = 2;");
 
-			optionValue = (string)item.FileNode.PrmData.Parameters["Stitch"];
-			if (optionValue == "True")
-				output.WriteLine("saw_freefaces = 1;");
-			else if(optionValue == "False")
-				output.WriteLine("saw_freefaces = 2;");		
+				optionValue = (string)item.FileNode.PrmData.Parameters["Stitch"];
+				if (optionValue == "True")
+					output.WriteLine("saw_freefaces = 1;");
+				else if(optionValue == "False")
+					output.WriteLine("saw_freefaces = 2;");		
 			
-			optionValue = (string)item.FileNode.PrmData.Parameters["Healing"];
-			if (optionValue == "True")
-				output.WriteLine("ps_heal = 1;");
-			else if(optionValue == "False")
-				output.WriteLine("ps_heal = 2;");		
+				optionValue = (string)item.FileNode.PrmData.Parameters["Healing"];
+				if (optionValue == "True")
+					output.WriteLine("ps_heal = 1;");
+				else if(optionValue == "False")
+					output.WriteLine("ps_heal = 2;");		
 
-			// These two options are stored as ints, not strings, and are written as the raw
-			// number. The cast throws if another type is stored.
-			int optionIndex = (int)item.FileNode.PrmData.Parameters["BlankedEntity"];
-			output.WriteLine("blank_entity = " + optionIndex.ToString() + ";");
+				// These two options are stored as ints, not strings, and are written as the raw
+				// number. The cast throws if another type is stored.
+				int optionIndex = (int)item.FileNode.PrmData.Parameters["BlankedEntity"];
+				output.WriteLine("blank_entity = " + optionIndex.ToString() + ";");
 
-			optionIndex = (int)item.FileNode.PrmData.Parameters["Model"];
-			output.WriteLine("model = " + optionIndex.ToString() + ";");
-            
-			// Clean up
-			output.Close();
+				optionIndex = (int)item.FileNode.PrmData.Parameters["Model"];
+				output.WriteLine("model = " + optionIndex.ToString() + ";");
+			}
+			finally
+			{
+				// Clean up, also when an option can't be read
+				output.Close();
+			}
 			// Set only after the file has been written and closed.
 			BatchFileGenerated = true;
 
