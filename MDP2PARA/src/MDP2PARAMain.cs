@@ -124,7 +124,7 @@ namespace MDP2PARA
 					mdpMain.OptionDialog.PresetDialog = new Gui.PresetDialog();
 
 					// Create the preset arrayList
-					((MDP2PARAOptionDialog)mdpMain.OptionDialog).PresetOptionsList = new ArrayList();
+					mdpMain.OptionDialog.PresetOptionsList = new ArrayList();
 
 					// Create the simple display dialog
 					mdpMain.SimpleDisplay = new MDP2PARASimpleDisplay();

@@ -20,7 +20,7 @@ namespace MDP2PARA
 		public static string GetString(string strKey)
 		{
 			// Returns null when the key is not in the resources.
-			return (string)resources.GetString(strKey);
+			return resources.GetString(strKey);
 		}
 		#endregion
 	}
